@@ -1,0 +1,16 @@
+namespace Protocol.Asset
+{
+  /// <summary>
+  /// One asset balance of the user.
+  /// Declares no fields: its content survives only through the extension object.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBAssetStatus")]
+  public class PBAssetStatus : global::ProtoBuf.IExtensible
+  {
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+}
