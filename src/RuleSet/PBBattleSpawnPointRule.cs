@@ -565,13 +565,13 @@ namespace Protocol.RuleSet
         /// adds items to this same instance. To replace the contents, clear the list and add to it
         /// rather than assigning a new list.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<global::Protocol.RuleSet.PBStageEnemyRule> _battleEnemyRuleList = new global::System.Collections.Generic.List<global::Protocol.RuleSet.PBStageEnemyRule>();
+        private readonly global::System.Collections.Generic.List<global::Protocol.RuleSet.PBBattleEnemyRule> _battleEnemyRuleList = new global::System.Collections.Generic.List<global::Protocol.RuleSet.PBBattleEnemyRule>();
         /// <summary>
         /// This repeated field has no *Specified flag. An empty list writes nothing, so a receiver
         /// sees "empty" and "absent" the same way.
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(21, Name=@"battleEnemyRuleList", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<global::Protocol.RuleSet.PBStageEnemyRule> battleEnemyRuleList
+        public global::System.Collections.Generic.List<global::Protocol.RuleSet.PBBattleEnemyRule> battleEnemyRuleList
         {
             get { return _battleEnemyRuleList; }
         }
