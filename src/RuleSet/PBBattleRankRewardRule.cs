@@ -48,7 +48,7 @@ namespace Protocol.RuleSet
             }
             set
             {
-                this._rankType = new PBRankType?(value);
+                this._rankType = value;
             }
         }
         /// <summary>
@@ -67,12 +67,11 @@ namespace Protocol.RuleSet
                 // True only when the request differs from the current state. Passing true on a set
                 // field, or false on an unset one, does nothing, so marking an already set field
                 // never overwrites its value.
-                bool flag1 = value == (null == this._rankType);
-                if (flag1)
+                if (value == (null == this._rankType))
                 {
                     // Marking an unset field as set stores the getter's fallback, here RK_PERCENT;
                     // for the int fields the same step stores 0.
-                    this._rankType = value ? new PBRankType?(this.rankType) : null;
+                    this._rankType = value ? this.rankType : (PBRankType?)null;
                 }
             }
         }
@@ -98,7 +97,7 @@ namespace Protocol.RuleSet
             }
             set
             {
-                this._rankScore = new int?(value);
+                this._rankScore = value;
             }
         }
         [XmlIgnore, Browsable(false)]
@@ -110,10 +109,9 @@ namespace Protocol.RuleSet
             }
             set
             {
-                bool flag1 = value == (null == this._rankScore);
-                if (flag1)
+                if (value == (null == this._rankScore))
                 {
-                    this._rankScore = value ? new int?(this.rankScore) : null;
+                    this._rankScore = value ? this.rankScore : (int?)null;
                 }
             }
         }
@@ -149,8 +147,7 @@ namespace Protocol.RuleSet
             }
             set
             {
-                bool flag1 = value == (null == this._gradeName);
-                if (flag1)
+                if (value == (null == this._gradeName))
                 {
                     // Marking an unset string as set stores "", so an empty string goes on the
                     // wire rather than nothing.
@@ -178,7 +175,7 @@ namespace Protocol.RuleSet
             }
             set
             {
-                this._rewardType = new PBRewardType?(value);
+                this._rewardType = value;
             }
         }
         [XmlIgnore, Browsable(false)]
@@ -190,10 +187,9 @@ namespace Protocol.RuleSet
             }
             set
             {
-                bool flag1 = value == (null == this._rewardType);
-                if (flag1)
+                if (value == (null == this._rewardType))
                 {
-                    this._rewardType = value ? new PBRewardType?(this.rewardType) : null;
+                    this._rewardType = value ? this.rewardType : (PBRewardType?)null;
                 }
             }
         }
@@ -215,7 +211,7 @@ namespace Protocol.RuleSet
             }
             set
             {
-                this._rewardId = new int?(value);
+                this._rewardId = value;
             }
         }
         [XmlIgnore, Browsable(false)]
@@ -227,10 +223,9 @@ namespace Protocol.RuleSet
             }
             set
             {
-                bool flag1 = value == (null == this._rewardId);
-                if (flag1)
+                if (value == (null == this._rewardId))
                 {
-                    this._rewardId = value ? new int?(this.rewardId) : null;
+                    this._rewardId = value ? this.rewardId : (int?)null;
                 }
             }
         }
@@ -252,7 +247,7 @@ namespace Protocol.RuleSet
             }
             set
             {
-                this._itemGrade = new int?(value);
+                this._itemGrade = value;
             }
         }
         [XmlIgnore, Browsable(false)]
@@ -264,10 +259,9 @@ namespace Protocol.RuleSet
             }
             set
             {
-                bool flag1 = value == (null == this._itemGrade);
-                if (flag1)
+                if (value == (null == this._itemGrade))
                 {
-                    this._itemGrade = value ? new int?(this.itemGrade) : null;
+                    this._itemGrade = value ? this.itemGrade : (int?)null;
                 }
             }
         }
@@ -289,7 +283,7 @@ namespace Protocol.RuleSet
             }
             set
             {
-                this._rewardAmount = new int?(value);
+                this._rewardAmount = value;
             }
         }
         [XmlIgnore, Browsable(false)]
@@ -301,10 +295,9 @@ namespace Protocol.RuleSet
             }
             set
             {
-                bool flag1 = value == (null == this._rewardAmount);
-                if (flag1)
+                if (value == (null == this._rewardAmount))
                 {
-                    this._rewardAmount = value ? new int?(this.rewardAmount) : null;
+                    this._rewardAmount = value ? this.rewardAmount : (int?)null;
                 }
             }
         }
@@ -330,7 +323,7 @@ namespace Protocol.RuleSet
             }
             set
             {
-                this._startValue = new int?(value);
+                this._startValue = value;
             }
         }
         [XmlIgnore, Browsable(false)]
@@ -342,10 +335,9 @@ namespace Protocol.RuleSet
             }
             set
             {
-                bool flag1 = value == (null == this._startValue);
-                if (flag1)
+                if (value == (null == this._startValue))
                 {
-                    this._startValue = value ? new int?(this.startValue) : null;
+                    this._startValue = value ? this.startValue : (int?)null;
                 }
             }
         }
@@ -367,7 +359,7 @@ namespace Protocol.RuleSet
             }
             set
             {
-                this._endValue = new int?(value);
+                this._endValue = value;
             }
         }
         [XmlIgnore, Browsable(false)]
@@ -379,10 +371,9 @@ namespace Protocol.RuleSet
             }
             set
             {
-                bool flag1 = value == (null == this._endValue);
-                if (flag1)
+                if (value == (null == this._endValue))
                 {
-                    this._endValue = value ? new int?(this.endValue) : null;
+                    this._endValue = value ? this.endValue : (int?)null;
                 }
             }
         }
@@ -416,8 +407,7 @@ namespace Protocol.RuleSet
             }
             set
             {
-                bool flag1 = value == (null == this._leagueType);
-                if (flag1)
+                if (value == (null == this._leagueType))
                 {
                     this._leagueType = value ? this.leagueType : null;
                 }
@@ -441,7 +431,7 @@ namespace Protocol.RuleSet
             }
             set
             {
-                this._leagueGrade = new int?(value);
+                this._leagueGrade = value;
             }
         }
         [XmlIgnore, Browsable(false)]
@@ -453,10 +443,9 @@ namespace Protocol.RuleSet
             }
             set
             {
-                bool flag1 = value == (null == this._leagueGrade);
-                if (flag1)
+                if (value == (null == this._leagueGrade))
                 {
-                    this._leagueGrade = value ? new int?(this.leagueGrade) : null;
+                    this._leagueGrade = value ? this.leagueGrade : (int?)null;
                 }
             }
         }
