@@ -65,14 +65,12 @@ namespace Protocol.RuleSet
             get { return _battleId != null; }
             set
             {
-                bool shouldExist = value;
-                bool exists = _battleId != null;
                 // The flag only acts when the requested state differs from the current one.
                 // Setting it to true on an unset field stores the current getter value, which is
                 // the default. For example, on a new object battleIdSpecified = true makes
                 // battleId present with value 0, and 0 is then written. Setting it to false nulls
                 // the field. Repeating either state leaves the stored value as it is.
-                if (shouldExist != exists) _battleId = shouldExist ? battleId : (int?)null;
+                if (value == (_battleId == null)) _battleId = value ? battleId : (int?)null;
             }
         }
         /// <summary>
@@ -102,9 +100,7 @@ namespace Protocol.RuleSet
             get { return _boxImgRscKey != null; }
             set
             {
-                bool shouldExist = value;
-                bool exists = _boxImgRscKey != null;
-                if (shouldExist != exists) _boxImgRscKey = shouldExist ? boxImgRscKey : null;
+                if (value == (_boxImgRscKey == null)) _boxImgRscKey = value ? boxImgRscKey : null;
             }
         }
         private bool ShouldSerializeboxImgRscKey() { return boxImgRscKeySpecified; }
@@ -122,9 +118,7 @@ namespace Protocol.RuleSet
             get { return _bannerTitleRscKey != null; }
             set
             {
-                bool shouldExist = value;
-                bool exists = _bannerTitleRscKey != null;
-                if (shouldExist != exists) _bannerTitleRscKey = shouldExist ? bannerTitleRscKey : null;
+                if (value == (_bannerTitleRscKey == null)) _bannerTitleRscKey = value ? bannerTitleRscKey : null;
             }
         }
         private bool ShouldSerializebannerTitleRscKey() { return bannerTitleRscKeySpecified; }
@@ -142,9 +136,7 @@ namespace Protocol.RuleSet
             get { return _bannerBgRscKey != null; }
             set
             {
-                bool shouldExist = value;
-                bool exists = _bannerBgRscKey != null;
-                if (shouldExist != exists) _bannerBgRscKey = shouldExist ? bannerBgRscKey : null;
+                if (value == (_bannerBgRscKey == null)) _bannerBgRscKey = value ? bannerBgRscKey : null;
             }
         }
         private bool ShouldSerializebannerBgRscKey() { return bannerBgRscKeySpecified; }
@@ -162,9 +154,7 @@ namespace Protocol.RuleSet
             get { return _profileRscKey != null; }
             set
             {
-                bool shouldExist = value;
-                bool exists = _profileRscKey != null;
-                if (shouldExist != exists) _profileRscKey = shouldExist ? profileRscKey : null;
+                if (value == (_profileRscKey == null)) _profileRscKey = value ? profileRscKey : null;
             }
         }
         private bool ShouldSerializeprofileRscKey() { return profileRscKeySpecified; }
@@ -182,9 +172,7 @@ namespace Protocol.RuleSet
             get { return _nameMessageKey != null; }
             set
             {
-                bool shouldExist = value;
-                bool exists = _nameMessageKey != null;
-                if (shouldExist != exists) _nameMessageKey = shouldExist ? nameMessageKey : null;
+                if (value == (_nameMessageKey == null)) _nameMessageKey = value ? nameMessageKey : null;
             }
         }
         private bool ShouldSerializenameMessageKey() { return nameMessageKeySpecified; }
@@ -202,9 +190,7 @@ namespace Protocol.RuleSet
             get { return _contentMessageKey != null; }
             set
             {
-                bool shouldExist = value;
-                bool exists = _contentMessageKey != null;
-                if (shouldExist != exists) _contentMessageKey = shouldExist ? contentMessageKey : null;
+                if (value == (_contentMessageKey == null)) _contentMessageKey = value ? contentMessageKey : null;
             }
         }
         private bool ShouldSerializecontentMessageKey() { return contentMessageKeySpecified; }
@@ -240,9 +226,7 @@ namespace Protocol.RuleSet
             get { return _difficulty != null; }
             set
             {
-                bool shouldExist = value;
-                bool exists = _difficulty != null;
-                if (shouldExist != exists) _difficulty = shouldExist ? difficulty : (int?)null;
+                if (value == (_difficulty == null)) _difficulty = value ? difficulty : (int?)null;
             }
         }
         private bool ShouldSerializedifficulty() { return difficultySpecified; }
@@ -262,9 +246,7 @@ namespace Protocol.RuleSet
             get { return _pvpType != null; }
             set
             {
-                bool shouldExist = value;
-                bool exists = _pvpType != null;
-                if (shouldExist != exists) _pvpType = shouldExist ? pvpType : (global::Protocol.Common.PBStageType?)null;
+                if (value == (_pvpType == null)) _pvpType = value ? pvpType : (global::Protocol.Common.PBStageType?)null;
             }
         }
         private bool ShouldSerializepvpType() { return pvpTypeSpecified; }
@@ -282,9 +264,7 @@ namespace Protocol.RuleSet
             get { return _sceneName != null; }
             set
             {
-                bool shouldExist = value;
-                bool exists = _sceneName != null;
-                if (shouldExist != exists) _sceneName = shouldExist ? sceneName : null;
+                if (value == (_sceneName == null)) _sceneName = value ? sceneName : null;
             }
         }
         private bool ShouldSerializesceneName() { return sceneNameSpecified; }
@@ -308,9 +288,7 @@ namespace Protocol.RuleSet
             get { return _maxWave != null; }
             set
             {
-                bool shouldExist = value;
-                bool exists = _maxWave != null;
-                if (shouldExist != exists) _maxWave = shouldExist ? maxWave : (int?)null;
+                if (value == (_maxWave == null)) _maxWave = value ? maxWave : (int?)null;
             }
         }
         private bool ShouldSerializemaxWave() { return maxWaveSpecified; }
@@ -330,9 +308,7 @@ namespace Protocol.RuleSet
             get { return _battleType != null; }
             set
             {
-                bool shouldExist = value;
-                bool exists = _battleType != null;
-                if (shouldExist != exists) _battleType = shouldExist ? battleType : (global::Protocol.Common.PBBattleType?)null;
+                if (value == (_battleType == null)) _battleType = value ? battleType : (global::Protocol.Common.PBBattleType?)null;
             }
         }
         private bool ShouldSerializebattleType() { return battleTypeSpecified; }
@@ -384,9 +360,7 @@ namespace Protocol.RuleSet
             get { return _difficulty != null; }
             set
             {
-                bool shouldExist = value;
-                bool exists = _difficulty != null;
-                if (shouldExist != exists) _difficulty = shouldExist ? difficulty : (int?)null;
+                if (value == (_difficulty == null)) _difficulty = value ? difficulty : (int?)null;
             }
         }
         private bool ShouldSerializedifficulty() { return difficultySpecified; }
@@ -406,9 +380,7 @@ namespace Protocol.RuleSet
             get { return _rewardType != null; }
             set
             {
-                bool shouldExist = value;
-                bool exists = _rewardType != null;
-                if (shouldExist != exists) _rewardType = shouldExist ? rewardType : (global::Protocol.Common.PBRewardType?)null;
+                if (value == (_rewardType == null)) _rewardType = value ? rewardType : (global::Protocol.Common.PBRewardType?)null;
             }
         }
         private bool ShouldSerializerewardType() { return rewardTypeSpecified; }
@@ -426,9 +398,7 @@ namespace Protocol.RuleSet
             get { return _rewardId != null; }
             set
             {
-                bool shouldExist = value;
-                bool exists = _rewardId != null;
-                if (shouldExist != exists) _rewardId = shouldExist ? rewardId : (int?)null;
+                if (value == (_rewardId == null)) _rewardId = value ? rewardId : (int?)null;
             }
         }
         private bool ShouldSerializerewardId() { return rewardIdSpecified; }
@@ -446,9 +416,7 @@ namespace Protocol.RuleSet
             get { return _itemGrade != null; }
             set
             {
-                bool shouldExist = value;
-                bool exists = _itemGrade != null;
-                if (shouldExist != exists) _itemGrade = shouldExist ? itemGrade : (int?)null;
+                if (value == (_itemGrade == null)) _itemGrade = value ? itemGrade : (int?)null;
             }
         }
         private bool ShouldSerializeitemGrade() { return itemGradeSpecified; }
@@ -466,9 +434,7 @@ namespace Protocol.RuleSet
             get { return _rewardAmount != null; }
             set
             {
-                bool shouldExist = value;
-                bool exists = _rewardAmount != null;
-                if (shouldExist != exists) _rewardAmount = shouldExist ? rewardAmount : (int?)null;
+                if (value == (_rewardAmount == null)) _rewardAmount = value ? rewardAmount : (int?)null;
             }
         }
         private bool ShouldSerializerewardAmount() { return rewardAmountSpecified; }
@@ -486,9 +452,7 @@ namespace Protocol.RuleSet
             get { return _displayOrder != null; }
             set
             {
-                bool shouldExist = value;
-                bool exists = _displayOrder != null;
-                if (shouldExist != exists) _displayOrder = shouldExist ? displayOrder : (int?)null;
+                if (value == (_displayOrder == null)) _displayOrder = value ? displayOrder : (int?)null;
             }
         }
         private bool ShouldSerializedisplayOrder() { return displayOrderSpecified; }
